@@ -1,0 +1,8 @@
+using Sunny.UI;
+
+namespace Obsalin
+{
+    public partial class FrmSdLoozapComSetting : UIEditForm
+    {
+    }
+}

@@ -1,0 +1,27 @@
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+
+namespace Obsalin
+{
+    public class OlxUser
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private OlxUserData userData;
+
+        public OlxUserData data
+        {
+            get
+            {
+                return this.userData;
+            }
+            set
+            {
+                this.userData = value;
+            }
+        }
+
+        public OlxUser()
+        {
+        }
+    }
+}
