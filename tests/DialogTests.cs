@@ -151,7 +151,7 @@ public class DialogTests
         }
         finally { Console.SetError(old); }
         Assert.Contains("3 : ", err.ToString());
-        Assert.Equal(3, session.Cfg.IntervalListMin);
+        Assert.Equal(1, session.Cfg.IntervalListMin);
         Assert.Equal(1, session.Cfg.IntervalNextPageMin);
         Assert.Equal(5, session.Cfg.IntervalDetailMax);
         Assert.Equal(stamp, session.LastUpdate);
