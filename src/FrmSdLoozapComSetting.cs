@@ -182,7 +182,7 @@ namespace Obsalin
 			LblOptions.Text = ct.Options;
 			IsSaveOnlyHasPhone.Text = ct.IsSaveOnlyHasPhone;
 			LblInterval.Text = ct.Interval;
-			LblIntervalList.Text = ct.GetDetail;
+			LblIntervalList.Text = ct.GetList;
 			LblIntervalNextPage.Text = ct.NextPage;
 			LblIntervalDetail.Text = ct.GetDetail;
 			LblSecond1.Text = ct.Seconds;
