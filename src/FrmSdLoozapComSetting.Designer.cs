@@ -21,17 +21,17 @@ namespace Obsalin
             this.LblInterval = new UILabel();
             this.LblIntervalList = new UILabel();
             this.IntervalListMin = new UITextBox();
-            this.uiLabel11 = new UILabel();
+            this.LblDash1 = new UILabel();
             this.IntervalListMax = new UITextBox();
             this.LblSecond1 = new UILabel();
             this.LblIntervalNextPage = new UILabel();
             this.IntervalNextPageMin = new UITextBox();
-            this.uiLabel7 = new UILabel();
+            this.LblDash2 = new UILabel();
             this.IntervalNextPageMax = new UITextBox();
             this.LblSecond2 = new UILabel();
             this.LblIntervalDetail = new UILabel();
             this.IntervalDetailMin = new UITextBox();
-            this.uiLabel1 = new UILabel();
+            this.LblDash3 = new UILabel();
             this.IntervalDetailMax = new UITextBox();
             this.LblSecond3 = new UILabel();
             this.BtnReset = new UISymbolButton();
@@ -54,9 +54,9 @@ namespace Obsalin
             this.TabOptions.Controls.AddRange(new Control[] {
                 this.LblLogin, this.LblUsername, this.Username, this.LblPassword, this.Password,
                 this.LblOptions, this.IsSaveOnlyHasPhone, this.LblInterval,
-                this.LblIntervalList, this.IntervalListMin, this.uiLabel11, this.IntervalListMax, this.LblSecond1,
-                this.LblIntervalNextPage, this.IntervalNextPageMin, this.uiLabel7, this.IntervalNextPageMax, this.LblSecond2,
-                this.LblIntervalDetail, this.IntervalDetailMin, this.uiLabel1, this.IntervalDetailMax, this.LblSecond3,
+                this.LblIntervalList, this.IntervalListMin, this.LblDash1, this.IntervalListMax, this.LblSecond1,
+                this.LblIntervalNextPage, this.IntervalNextPageMin, this.LblDash2, this.IntervalNextPageMax, this.LblSecond2,
+                this.LblIntervalDetail, this.IntervalDetailMin, this.LblDash3, this.IntervalDetailMax, this.LblSecond3,
                 this.BtnReset });
             this.TabOptions.Name = "TabOptions";
             // TabFilters
@@ -93,10 +93,10 @@ namespace Obsalin
             this.IntervalListMin.Name = "IntervalListMin";
             this.IntervalListMin.Location = new Point(130, 185);
             this.IntervalListMin.Size = new Size(50, 23);
-            this.uiLabel11.Name = "uiLabel11";
-            this.uiLabel11.Location = new Point(185, 188);
-            this.uiLabel11.Size = new Size(15, 23);
-            this.uiLabel11.Text = "-";
+            this.LblDash1.Name = "LblDash1";
+            this.LblDash1.Location = new Point(185, 188);
+            this.LblDash1.Size = new Size(15, 23);
+            this.LblDash1.Text = "-";
             this.IntervalListMax.Name = "IntervalListMax";
             this.IntervalListMax.Location = new Point(205, 185);
             this.IntervalListMax.Size = new Size(50, 23);
@@ -107,10 +107,10 @@ namespace Obsalin
             this.IntervalNextPageMin.Name = "IntervalNextPageMin";
             this.IntervalNextPageMin.Location = new Point(130, 215);
             this.IntervalNextPageMin.Size = new Size(50, 23);
-            this.uiLabel7.Name = "uiLabel7";
-            this.uiLabel7.Location = new Point(185, 218);
-            this.uiLabel7.Size = new Size(15, 23);
-            this.uiLabel7.Text = "-";
+            this.LblDash2.Name = "LblDash2";
+            this.LblDash2.Location = new Point(185, 218);
+            this.LblDash2.Size = new Size(15, 23);
+            this.LblDash2.Text = "-";
             this.IntervalNextPageMax.Name = "IntervalNextPageMax";
             this.IntervalNextPageMax.Location = new Point(205, 215);
             this.IntervalNextPageMax.Size = new Size(50, 23);
@@ -121,10 +121,10 @@ namespace Obsalin
             this.IntervalDetailMin.Name = "IntervalDetailMin";
             this.IntervalDetailMin.Location = new Point(130, 245);
             this.IntervalDetailMin.Size = new Size(50, 23);
-            this.uiLabel1.Name = "uiLabel1";
-            this.uiLabel1.Location = new Point(185, 248);
-            this.uiLabel1.Size = new Size(15, 23);
-            this.uiLabel1.Text = "-";
+            this.LblDash3.Name = "LblDash3";
+            this.LblDash3.Location = new Point(185, 248);
+            this.LblDash3.Size = new Size(15, 23);
+            this.LblDash3.Text = "-";
             this.IntervalDetailMax.Name = "IntervalDetailMax";
             this.IntervalDetailMax.Location = new Point(205, 245);
             this.IntervalDetailMax.Size = new Size(50, 23);
