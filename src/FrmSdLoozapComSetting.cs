@@ -84,8 +84,7 @@ namespace Obsalin
 
 		private void BtnReset_Click(object sender, EventArgs e)
 		{
-			var cfg_def = new AppSettings();
-			SetCfg(cfg_def);
+			SetCfg(new AppSettings());
 		}
 
 		private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -213,7 +212,7 @@ namespace Obsalin
 			}
 			catch (Exception ex)
 			{
-				App.Debug(@"" + ex.Message, "儇儰儰儭儰");
+				App.Debug(ex.Message, "儇儰儰儭儰");
 			}
 			FilterPhoneInitialInfo.Text = s + "⠈⠆" + CT.Current.PhoneInitial;
 
